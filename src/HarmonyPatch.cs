@@ -1,7 +1,6 @@
 using HarmonyLib;
 using RimWorld;
 using Verse;
-using Verse.AI;
 
 namespace RaidersOnlyBiocode
 {
@@ -22,7 +21,7 @@ namespace RaidersOnlyBiocode
         /// <summary>
         /// Runs before TryGenerateWeaponFor, so the chance is set before the weapon is made.
         /// </summary>
-        static void Prefix(Pawn pawn, PawnGenerationRequest request)
+        static void Prefix(Pawn pawn, ref PawnGenerationRequest request)
         {
             request.BiocodeWeaponChance = 1;
 
